@@ -7,12 +7,12 @@ namespace CrossFramework.XG3D {
 	/// </summary>
 	class ResHeader {
 		/// <summary>
-		/// Version of distal serialization (major)
+		/// Version of binary serialization (major)
 		/// </summary>
 		public const byte VersionMajor = 0;
 
 		/// <summary>
-		/// Version of distal serialization (minor)
+		/// Version of binary serialization (minor)
 		/// </summary>
 		public const byte VersionMinor = 1;
 
@@ -32,12 +32,12 @@ namespace CrossFramework.XG3D {
 		}
 
 		/// <summary>
-		/// Handles distalization.
+		/// Handles binarization.
 		/// </summary>
 		/// <param name="aBinarizer"></param>
 		public void Binarize(Binarizer aBinarizer) {
 			// Note: some of this kind of dirty. The plugin should not know aboutthe
-			// specific distal version from the converter lib.
+			// specific binary version from the converter lib.
 			aBinarizer.Add(VersionMajor);
 			aBinarizer.Add(VersionMinor);
 			aBinarizer.Add((byte)TargetEngine);
